@@ -16,7 +16,7 @@ namespace MC_Donate_Manager.Tests
     static class Ui
     {
         /// <summary>
-        /// Runs body with a timer that closes each message box that opens and returns their
+        /// Runs body with a timer that closes each message box (Mono's MessageBoxForm) and returns their
         /// texts; the forms still open afterwards are closed, and a hang fails the test.
         /// </summary>
         public static List<string> Run(Action body)
