@@ -22,15 +22,22 @@ namespace MC_Donate_Manager
             Properties.Settings.Default.Screenshot++; //Increment Screenshot Counter
             Properties.Settings.Default.Save();
             // Hiding the button first keeps it out of the captured image; it stays hidden until
-            // the message box closes.
+            // the message box closes, or the capture fails.
             btnPrint.Visible = false; //Hide Print Button
             // The bitmap spans the whole window, frame included, not just ClientSize.
             Bitmap bitmap = new Bitmap(Width, Height); //Save as an image
-            DrawToBitmap(bitmap, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
-            string fileName = "ManagerScreenshot" + Properties.Settings.Default.Screenshot + ".png";
-            bitmap.Save(fileName, ImageFormat.Png);
-            MessageBox.Show("Successfully Printing Screenshot\n--------------------------------\nFile Name: " + fileName, "Capture Screenshot", MessageBoxButtons.OK, MessageBoxIcon.Information); //Displays the Success Messagebox
-            btnPrint.Visible = true; //Show the Print Button
+            try
+            {
+                DrawToBitmap(bitmap, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
+                string fileName = "ManagerScreenshot" + Properties.Settings.Default.Screenshot + ".png";
+                bitmap.Save(fileName, ImageFormat.Png);
+                MessageBox.Show("Successfully Printing Screenshot\n--------------------------------\nFile Name: " + fileName, "Capture Screenshot", MessageBoxButtons.OK, MessageBoxIcon.Information); //Displays the Success Messagebox
+            }
+            finally
+            {
+                bitmap.Dispose();
+                btnPrint.Visible = true; //Show the Print Button
+            }
         }
     }
 }
