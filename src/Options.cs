@@ -44,16 +44,16 @@ namespace MC_Donate_Manager
         private void Options_Load(object sender, EventArgs e)
         {
             txtWarning.Text = Properties.Settings.Default.WarningDays.ToString();
-            var admin = Properties.Settings.Default.Notification;
+            var notification = Properties.Settings.Default.Notification;
             // Checked is set before enableToggle, so turning the toggle off here is ignored by the
             // handler.
-            if (admin)
+            if (notification)
             {
                 toggleNotification.Checked = true;
                 enableToggle = true;
 
             }
-            if (!admin)
+            if (!notification)
             {
                 toggleNotification.Checked = false;
                 enableToggle = true;
@@ -72,11 +72,11 @@ namespace MC_Donate_Manager
             // only while both match, as Options_Load arranges.
             if(enableToggle == true){
 
-                var admin = Properties.Settings.Default.Notification;
-                if (admin)
+                var notification = Properties.Settings.Default.Notification;
+                if (notification)
                 {
-                    admin = false;
-                    Properties.Settings.Default.Notification = admin;
+                    notification = false;
+                    Properties.Settings.Default.Notification = notification;
                     Properties.Settings.Default.Save();
                     MessageBox.Show("Successfully changed Notification" + "\n" +
                         "------------------------------------" + "\n" +
@@ -86,8 +86,8 @@ namespace MC_Donate_Manager
                 }
                 else
                 {
-                    admin = true;
-                    Properties.Settings.Default.Notification = admin;
+                    notification = true;
+                    Properties.Settings.Default.Notification = notification;
                     Properties.Settings.Default.Save();
                     MessageBox.Show("Successfully changed Notification" + "\n" +
                     "------------------------------------" + "\n" +
